@@ -1,4 +1,3 @@
-using System.Lib;
 using System.Xml.Serialization;
 namespace System.Lib
 {
